@@ -189,7 +189,7 @@ namespace SatelliteVisualization.Form.Wizard
                 // Enum.GetValues gave in Load and the enum values must run from zero without gaps;
                 // index 2, for example, becomes (SatType)2.
                 newSatInfo.Type = (SatType)satTypeComboBox.SelectedIndex;
-                satPara += "卫星类型：" + satTypeComboBox.SelectedText;
+                satPara += "卫星类型：" + satTypeComboBox.Text;
                 if (tlePathText.Text != "")
                 {
                     satPara += "TLE参数文件地址：" + tlePathText.Text;
@@ -204,6 +204,7 @@ namespace SatelliteVisualization.Form.Wizard
                 newSatInfo.ImagePath = satImagePathText.Text;
                 satPara += "卫星模型地址：" + satModelPathText.Text;
                 newSatInfo.ModelPath = satModelPathText.Text;
+                completionText.Text = satPara;
             }
         }
 
