@@ -104,6 +104,13 @@ namespace SatelliteVisualization.Form.Wizard
             // Index 0 is selected so the type combo never starts empty; this requires SatType to
             // have at least one value.
             satTypeComboBox.SelectedIndex = 0;
+
+            //添加数据库中的卫星，每颗卫星为名称行和两行根数
+            string[] satDB = System.IO.File.ReadAllLines(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "SatDB.tle"));
+            for (int i = 0; i + 2 < satDB.Length; i += 3)
+            {
+                selectSatFromDB.Properties.Items.Add(satDB[i].Trim());
+            }
         }
 
         /// <summary>
@@ -136,6 +143,15 @@ namespace SatelliteVisualization.Form.Wizard
             //用户选择了从数据库中添加卫星
             if (wizardControl.SelectedPageIndex == 0 && addFromDB.Checked)
             {
+                //读取用户选择的卫星
+                newSatList = new List<string>();
+                foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in selectSatFromDB.Properties.Items)
+                {
+                    if (item.CheckState == CheckState.Checked)
+                    {
+                        newSatList.Add(item.Value.ToString());
+                    }
+                }
                 // When the database option is chosen on page 0, jump straight to the last page;
                 // the wizard's own Next handling then acts on this new index, and the page-1 check
                 // below is skipped because the index is no longer 1.

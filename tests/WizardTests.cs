@@ -1,7 +1,9 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using BackgroundControl.Entities;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraWizard;
 using SatelliteVisualization.Form.Wizard;
 using Xunit;
@@ -140,6 +142,36 @@ namespace SatelliteVisualization.Wizard.Tests
             Press(wizard, "nextButton");
             Assert.False(wizard.HasError);
             Assert.Equal("12345678", wizard.NewSatInfo.ID);
+        }
+
+        [Fact]
+        public void DatabaseWayHandsOnCheckedSatellites()
+        {
+            AddSatWizard wizard = Open();
+            CheckedListBoxItemCollection items = Find<CheckedComboBoxEdit>(wizard, "selectSatFromDB").Properties.Items;
+            Assert.Equal(new object[] { "ISS (ZARYA)", "TIANGONG", "HST", "NOAA 19", "FENGYUN 3D" }, items.Select(item => item.Value));
+
+            items[3].CheckState = CheckState.Checked;
+            items[1].CheckState = CheckState.Checked;
+            Press(wizard, "nextButton");
+            Assert.Equal(2, Find<WizardControl>(wizard, "wizardControl").SelectedPageIndex);
+
+            Press(wizard, "nextButton");
+            Assert.True(wizard.IsDisposed);
+            Assert.True(wizard.IsAddFromDB);
+            Assert.False(wizard.HasError);
+            Assert.Equal(new[] { "TIANGONG", "NOAA 19" }, wizard.NewSatList);
+        }
+
+        [Fact]
+        public void BackInDatabaseWayReturnsToFirstPage()
+        {
+            using (AddSatWizard wizard = Open())
+            {
+                Press(wizard, "nextButton");
+                Press(wizard, "backButton");
+                Assert.Equal(0, Find<WizardControl>(wizard, "wizardControl").SelectedPageIndex);
+            }
         }
     }
 }

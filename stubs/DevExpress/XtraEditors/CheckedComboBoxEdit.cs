@@ -65,6 +65,7 @@ namespace DevExpress.XtraEditors
             {
                 list.Items.Add(item.Value, item.CheckState);
             }
+            list.Font = Font;
             list.Size = new Size(Width, Math.Min(list.ItemHeight * Math.Max(list.Items.Count, 1) + 4, 200));
             dropDown.Show(this, new Point(0, Height));
         }
