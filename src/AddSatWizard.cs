@@ -315,10 +315,12 @@ namespace SatelliteVisualization.Form.Wizard
             ofd.Title = "选择TLE文件";
             ofd.Filter = "TLE文件|*.tle|文本文件|*.txt";
             ofd.Multiselect = false;
-            // The dialog result is not checked, so Cancel writes FileName, an empty string when
-            // nothing was picked, and that clears any earlier path.
-            ofd.ShowDialog();
-            tlePathText.Text = ofd.FileName;
+            // Cancel keeps any earlier path.
+            if (ofd.ShowDialog() == DialogResult.OK)
+            {
+                tlePathText.Text = ofd.FileName;
+            }
+            ofd.Dispose();
         }
 
         /// <summary>
@@ -330,9 +332,10 @@ namespace SatelliteVisualization.Form.Wizard
             ofd.Title = "选择卫星图像文件";
             ofd.Filter = "JPEG文件|*.jpeg|BMP文件|*.bmp|PNG文件|*.png";
             ofd.Multiselect = false;
-            // A cancelled dialog clears the image path, just as for the TLE path.
+            // A cancelled dialog clears the image path.
             ofd.ShowDialog();
             satImagePathText.Text = ofd.FileName;
+            ofd.Dispose();
         }
 
         /// <summary>
@@ -348,6 +351,7 @@ namespace SatelliteVisualization.Form.Wizard
             // model file.
             ofd.ShowDialog();
             satModelPathText.Text = ofd.FileName;
+            ofd.Dispose();
         }
 
         //对象方法
