@@ -138,7 +138,7 @@ namespace SatelliteVisualization.Form.Wizard
         /// <summary>
         /// 下一步按钮单击事件
         /// </summary>
-        private void wizardControl_NewNextClick(object sender, WizardCommandButtonClickEventArgs e)
+        private void wizardControl_NextClick(object sender, WizardCommandButtonClickEventArgs e)
         {
             //用户选择了从数据库中添加卫星
             if (wizardControl.SelectedPageIndex == 0 && addFromDB.Checked)
@@ -442,7 +442,7 @@ namespace SatelliteVisualization.Form.Wizard
             this.wizardControl.WizardStyle = DevExpress.XtraWizard.WizardStyle.WizardAero;
             this.wizardControl.CancelClick += new System.ComponentModel.CancelEventHandler(this.wizardControl_CancelClick);
             this.wizardControl.FinishClick += new System.ComponentModel.CancelEventHandler(this.wizardControl_FinishClick);
-            this.wizardControl.NextClick += new DevExpress.XtraWizard.WizardCommandButtonClickEventHandler(this.wizardControl_NewNextClick);
+            this.wizardControl.NextClick += new DevExpress.XtraWizard.WizardCommandButtonClickEventHandler(this.wizardControl_NextClick);
             this.wizardControl.PrevClick += new DevExpress.XtraWizard.WizardCommandButtonClickEventHandler(this.wizardControl_PrevClick);
             // 
             // selectAddTypePage
