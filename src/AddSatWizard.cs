@@ -326,7 +326,7 @@ namespace SatelliteVisualization.Form.Wizard
         /// <summary>
         /// 在安装向导第二步面板内，卫星图片路径单击事件
         /// </summary>
-        private void imgePathButton_Click(object sender, EventArgs e)
+        private void imagePathButton_Click(object sender, EventArgs e)
         {
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Title = "选择卫星图像文件";
@@ -387,7 +387,7 @@ namespace SatelliteVisualization.Form.Wizard
             this.modelPathButton = new DevExpress.XtraEditors.SimpleButton();
             this.satModelPathText = new DevExpress.XtraEditors.TextEdit();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
-            this.imgePathButton = new DevExpress.XtraEditors.SimpleButton();
+            this.imagePathButton = new DevExpress.XtraEditors.SimpleButton();
             this.satImagePathText = new DevExpress.XtraEditors.TextEdit();
             this.tlePathButton = new DevExpress.XtraEditors.SimpleButton();
             this.tlePathText = new DevExpress.XtraEditors.TextEdit();
@@ -525,7 +525,7 @@ namespace SatelliteVisualization.Form.Wizard
             this.AddSatParaPage.Controls.Add(this.modelPathButton);
             this.AddSatParaPage.Controls.Add(this.satModelPathText);
             this.AddSatParaPage.Controls.Add(this.labelControl8);
-            this.AddSatParaPage.Controls.Add(this.imgePathButton);
+            this.AddSatParaPage.Controls.Add(this.imagePathButton);
             this.AddSatParaPage.Controls.Add(this.satImagePathText);
             this.AddSatParaPage.Controls.Add(this.tlePathButton);
             this.AddSatParaPage.Controls.Add(this.tlePathText);
@@ -570,14 +570,14 @@ namespace SatelliteVisualization.Form.Wizard
             this.labelControl8.TabIndex = 17;
             this.labelControl8.Text = "卫星模型";
             // 
-            // imgePathButton
+            // imagePathButton
             // 
-            this.imgePathButton.Location = new System.Drawing.Point(437, 137);
-            this.imgePathButton.Name = "imgePathButton";
-            this.imgePathButton.Size = new System.Drawing.Size(75, 23);
-            this.imgePathButton.TabIndex = 16;
-            this.imgePathButton.Text = "打开";
-            this.imgePathButton.Click += new System.EventHandler(this.imgePathButton_Click);
+            this.imagePathButton.Location = new System.Drawing.Point(437, 137);
+            this.imagePathButton.Name = "imagePathButton";
+            this.imagePathButton.Size = new System.Drawing.Size(75, 23);
+            this.imagePathButton.TabIndex = 16;
+            this.imagePathButton.Text = "打开";
+            this.imagePathButton.Click += new System.EventHandler(this.imagePathButton_Click);
             // 
             // satImagePathText
             // 
@@ -778,7 +778,7 @@ namespace SatelliteVisualization.Form.Wizard
         private DevExpress.XtraEditors.SimpleButton tlePathButton;
         private DevExpress.XtraEditors.TextEdit tlePathText;
         private DevExpress.XtraEditors.LabelControl labelControl7;
-        private DevExpress.XtraEditors.SimpleButton imgePathButton;
+        private DevExpress.XtraEditors.SimpleButton imagePathButton;
         private DevExpress.XtraEditors.TextEdit satImagePathText;
         private DevExpress.XtraEditors.SimpleButton modelPathButton;
         private DevExpress.XtraEditors.TextEdit satModelPathText;
